@@ -1,0 +1,3 @@
+namespace BrabeVel.Types;
+
+public record LinkSpeed(EngineLocation Slot, int Speed); 

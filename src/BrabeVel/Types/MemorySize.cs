@@ -1,0 +1,3 @@
+namespace BrabeVel.Types;
+
+public record MemorySize(int Capacity, int Used, int Available);

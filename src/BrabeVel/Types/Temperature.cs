@@ -1,0 +1,3 @@
+namespace BrabeVel.Types;
+
+public record Temperature(double Min, double Current, double Max);
