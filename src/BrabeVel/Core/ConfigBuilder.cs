@@ -75,16 +75,17 @@ public static class ConfigBuilder {
             (surface, baudRate, serialDevice, fallbackSurface, debug, offline, flutterLogLevel) => {
                     // Replaces the outer config, so only a successful invocation yields parsed
                     // values.
-                    config = new Config();
+                    config = new Config {
                     // The integer is cast to the enum without a range check, so an out-of-range
                     // number passes through unchanged.
-                    config.Location = surface == null ? null : (SurfaceLocation)surface;
-                    config.DefaultLocation = fallbackSurface == null ? null : (SurfaceLocation)fallbackSurface;
-                    config.BaudRate = baudRate;
-                    config.SerialPort = serialDevice;
-                    config.WaitForDebugger = debug;
-                    config.Offline = offline;
-                    config.FlutterLogLevel = flutterLogLevel;
+                    Location = surface == null ? null : (SurfaceLocation)surface,
+                    DefaultLocation = fallbackSurface == null ? null : (SurfaceLocation)fallbackSurface,
+                    BaudRate = baudRate,
+                    SerialPort = serialDevice,
+                    WaitForDebugger = debug,
+                    Offline = offline,
+                    FlutterLogLevel = flutterLogLevel,
+                    };
                 },
             surfaceOption,
             baudRateOption,

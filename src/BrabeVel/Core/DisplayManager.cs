@@ -22,7 +22,7 @@ public class DisplayManager {
         try {
             // Any exception from the controller is logged and reported as false, so callers only
             // need to check the return value.
-            return controller.SetPin(GpioPin.LcdEnable, active);
+            return controller.SetPin(GpioPin.LcdBacklight, active);
         } catch (Exception e) {
             Logger.Error($"Unable to toggle power to the bank switcher screen! Reason: {e}");
             return false;

@@ -32,7 +32,7 @@ public abstract class FlutterApp
     protected int FlutterLogLevel;
     
     public int LaunchCount => FLaunchCount;
-    public int FailedLaunchCount => FLaunchCount;
+    public int FailedLaunchCount => FFailedLaunchCount;
     
     public DateTime? LastLaunched => FLastLaunched;
 
@@ -93,14 +93,14 @@ public abstract class FlutterApp
                 { "PC_ADDRESS", Address },
                 { "PC_PORT", Port.ToString() },
                 { "SURFACE_ID", ((int)Location).ToString() },
-                { "METER_PADDING_LEFT", bounds.left.ToString() },
-                { "METER_PADDING_RIGHT", bounds.right.ToString() },
+                { "METER_PADDING_LEFT", bounds.X.ToString() },
+                { "METER_PADDING_RIGHT", bounds.Y.ToString() },
                 { "METER_PADDING_BOTTOM", 15.ToString() },
                 { "METER_PADDING_TOP", 5.ToString() },
                 { "LOG_LEVEL", FlutterLogLevel.ToString() },
                 
                 // this is a bank switcher-specific environment parameter but it doesn't hurt for it to be passed around anyway
-                { "SECONDARY_PC_ADDRESS", "169.254.22.1" },
+                { "SECONDARY_PC_ADDRESS", SurfaceAddress.EngineB.ToString() },
             },
             Arguments = $"-b {BundleLocation} -a {xdgAppId} -w {Width} -h {Height}",
             RedirectStandardOutput = true,
@@ -141,9 +141,8 @@ public abstract class FlutterApp
 
         if (FLastLaunched is not null)
         {
-            // .Milliseconds is only the 0–999 component of the elapsed time, not the total elapsed
-            // time.
-            if ((DateTime.Now - FLastLaunched.Value).Milliseconds > FailedLaunchTimeThreshold)
+            // A launch that ran for less than the threshold counts as failed.
+            if ((DateTime.Now - FLastLaunched.Value).TotalMilliseconds < FailedLaunchTimeThreshold)
             {
                 FFailedLaunchCount++;
             }
@@ -153,12 +152,12 @@ public abstract class FlutterApp
         FLastLaunched = DateTime.Now;
         
         // A MaxFailedLaunches of 0 means there is no limit on restarts.
-        if (LaunchCount > MaxFailedLaunches && MaxFailedLaunches != 0)
+        if (FailedLaunchCount >= MaxFailedLaunches && MaxFailedLaunches != 0)
         {
             Logger.Error($"Maximum number of failed restarts reached, disabling {ApplicationName.ToLower()}");
-            // Stop sets Stopped and kills the previous process, but execution still carries on and
-            // starts a new one below.
+            // Stop sets Stopped and kills the previous process; no new one is started.
             Stop();
+            return Task.CompletedTask;
         }
 
         try

@@ -10,13 +10,8 @@ using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
 using BrabeVel.Network.Helpers;
-using BrabeVel.Network.Iperf3;
-using BrabeVel.Platform.Helpers.NXP;
-using BrabeVel.Platform.Helpers.Stedi;
 using BrabeVel.Types;
-using BrabeVel.Types.Network;
 using BrabeVel.Types.Platforms;
-using BrabeVel.Utility;
 using Logger = NLog.Logger;
 using BrabeVel;
 

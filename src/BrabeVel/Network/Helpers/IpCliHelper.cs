@@ -182,9 +182,8 @@ public class IpCliHelper : INetworkHelper
 
             if (octet is < 0 or > 255) throw new InvalidDataException("Single subnet value cannot be below 0 or above 255");
 
-            // Convert.ToString does not pad to 8 digits, so a 0 octet adds only "0" and an octet
-            // of 15 adds "1111".
-            sb.Append(Convert.ToString(octet, 2));
+            // Each octet is padded to 8 digits, so an octet of 15 adds "00001111".
+            sb.Append(Convert.ToString(octet, 2).PadLeft(8, '0'));
         }
 
         var subnetString = sb.ToString();

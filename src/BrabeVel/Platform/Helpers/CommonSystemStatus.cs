@@ -176,7 +176,8 @@ namespace BrabeVel.Platform.Helpers
         {
             Logger.Debug("Closing Common system status");
             Running = false;
-            _diagnosticsThread.Join();
+            // No thread exists when a derived field initializer threw before this constructor ran.
+            _diagnosticsThread?.Join();
             Logger.Debug("Closed Common system status");
         }
 

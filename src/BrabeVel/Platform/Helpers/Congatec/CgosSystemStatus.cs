@@ -10,11 +10,22 @@ namespace BrabeVel.Platform.Helpers.Congatec
     public class CgosSystemStatus:CommonSystemStatus
     {
         private static readonly Logger Logger = NLog.LogManager.GetCurrentClassLogger();
-        private readonly Cgos _cgosLib;
+        /// <summary>
+        /// Created before the base constructor starts polling, so a missing library throws before
+        /// any process or thread is started.
+        /// </summary>
+        private readonly Cgos _cgosLib = new Cgos();
         
         private Temperature _packageTemperature;
         private Voltage _fiveVoltRail;
         private Amperage _fiveVoltCurrent;
+
+        public CgosSystemStatus()
+        {
+            Logger.Info("Initializing CGOS system status");
+            UpdateCgosValues();
+            UpdateValuesCallback = UpdateCgosValues;
+        }
 
         ~CgosSystemStatus()
         {

@@ -1,0 +1,10 @@
+namespace BrabeVel.Core.Console;
+
+public enum ConsoleState
+{
+    Unknown,
+    Missing,
+    Running,
+    Closing,
+    PoweredOff
+}

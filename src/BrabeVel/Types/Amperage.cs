@@ -1,0 +1,3 @@
+namespace BrabeVel.Types;
+
+public record Amperage(double Min, double Current, double Max);

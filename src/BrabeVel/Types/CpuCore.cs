@@ -1,0 +1,3 @@
+namespace BrabeVel.Types;
+
+public record CpuCore(int Number, double Load);

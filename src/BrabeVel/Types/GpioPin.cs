@@ -1,0 +1,7 @@
+namespace BrabeVel.Types;
+
+public enum GpioPin
+{
+    LcdBacklight,
+    HeartbeatLed
+}

@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds the solution and runs all tests inside the network namespace that stubs/install.sh makes,
+# with the stand-ins of stubs/ first on PATH.
+set -e
+cd "$(dirname "$0")"
+bash stubs/install.sh
+dotnet build Surface.slnx
+ip netns exec brabevel env PATH="$PWD/stubs/bin:$PATH" LD_LIBRARY_PATH="$PWD/stubs/lib" \
+  dotnet test Surface.slnx --no-build
