@@ -120,10 +120,10 @@ namespace Zenbenia.Remote.Messages {
     /// <summary>Field number for the "Type" field.</summary>
     public const int TypeFieldNumber = 5;
     /// <summary>
-    /// The default is BusType.Auxiliary. When Type holds that value, it is never written, counted
+    /// The default is BusType.GroupBus. When Type holds that value, it is never written, counted
     /// in the size, or merged over an existing value.
     /// </summary>
-    private global::Zenbenia.Remote.Messages.BusType type_ = global::Zenbenia.Remote.Messages.BusType.Auxiliary;
+    private global::Zenbenia.Remote.Messages.BusType type_ = global::Zenbenia.Remote.Messages.BusType.GroupBus;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zenbenia.Remote.Messages.BusType Type {
@@ -198,7 +198,7 @@ namespace Zenbenia.Remote.Messages {
     /// <summary>
     /// The default is Fader. Position is treated as unset when it holds this value.
     /// </summary>
-    private global::Zenbenia.Remote.Messages.BusPosition position_ = global::Zenbenia.Remote.Messages.BusPosition.Fader;
+    private global::Zenbenia.Remote.Messages.BusPosition position_ = global::Zenbenia.Remote.Messages.BusPosition.PostFader;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zenbenia.Remote.Messages.BusPosition Position {
@@ -210,7 +210,7 @@ namespace Zenbenia.Remote.Messages {
 
     /// <summary>Field number for the "Processing" field.</summary>
     public const int ProcessingFieldNumber = 12;
-    private global::Zenbenia.Remote.Messages.BusProcessing processing_ = global::Zenbenia.Remote.Messages.BusProcessing.None;
+    private global::Zenbenia.Remote.Messages.BusProcessing processing_ = global::Zenbenia.Remote.Messages.BusProcessing.ProcessingNone;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Zenbenia.Remote.Messages.BusProcessing Processing {
@@ -296,15 +296,15 @@ namespace Zenbenia.Remote.Messages {
       if (SourceName.Length != 0) hash ^= SourceName.GetHashCode();
       if (BusMasterName.Length != 0) hash ^= BusMasterName.GetHashCode();
       if (Stereo != false) hash ^= Stereo.GetHashCode();
-      if (Type != global::Zenbenia.Remote.Messages.BusType.Auxiliary) hash ^= Type.GetHashCode();
+      if (Type != global::Zenbenia.Remote.Messages.BusType.GroupBus) hash ^= Type.GetHashCode();
       // This uses the bitwise hash so it stays consistent with the bitwise Equals on Gain.
       if (Gain != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Gain);
       if (Muted != false) hash ^= Muted.GetHashCode();
       if (Safed != false) hash ^= Safed.GetHashCode();
       if (Soloed != false) hash ^= Soloed.GetHashCode();
       if (Balance != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Balance);
-      if (Position != global::Zenbenia.Remote.Messages.BusPosition.Fader) hash ^= Position.GetHashCode();
-      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.None) hash ^= Processing.GetHashCode();
+      if (Position != global::Zenbenia.Remote.Messages.BusPosition.PostFader) hash ^= Position.GetHashCode();
+      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.ProcessingNone) hash ^= Processing.GetHashCode();
       if (processingId_ != null) hash ^= ProcessingId.GetHashCode();
       if (KlangProcessing != global::Zenbenia.Remote.Messages.KlangProcessing.KlangNone) hash ^= KlangProcessing.GetHashCode();
       if (_unknownFields != null) {
@@ -345,7 +345,7 @@ namespace Zenbenia.Remote.Messages {
         output.WriteRawTag(32);
         output.WriteBool(Stereo);
       }
-      if (Type != global::Zenbenia.Remote.Messages.BusType.Auxiliary) {
+      if (Type != global::Zenbenia.Remote.Messages.BusType.GroupBus) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Type);
       }
@@ -372,11 +372,11 @@ namespace Zenbenia.Remote.Messages {
         output.WriteRawTag(85);
         output.WriteFloat(Balance);
       }
-      if (Position != global::Zenbenia.Remote.Messages.BusPosition.Fader) {
+      if (Position != global::Zenbenia.Remote.Messages.BusPosition.PostFader) {
         output.WriteRawTag(88);
         output.WriteEnum((int) Position);
       }
-      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.None) {
+      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.ProcessingNone) {
         output.WriteRawTag(96);
         output.WriteEnum((int) Processing);
       }
@@ -413,7 +413,7 @@ namespace Zenbenia.Remote.Messages {
       if (Stereo != false) {
         size += 1 + 1;
       }
-      if (Type != global::Zenbenia.Remote.Messages.BusType.Auxiliary) {
+      if (Type != global::Zenbenia.Remote.Messages.BusType.GroupBus) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       // The float payload is always 4 bytes, whatever the value.
@@ -432,10 +432,10 @@ namespace Zenbenia.Remote.Messages {
       if (Balance != 0F) {
         size += 1 + 4;
       }
-      if (Position != global::Zenbenia.Remote.Messages.BusPosition.Fader) {
+      if (Position != global::Zenbenia.Remote.Messages.BusPosition.PostFader) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Position);
       }
-      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.None) {
+      if (Processing != global::Zenbenia.Remote.Messages.BusProcessing.ProcessingNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Processing);
       }
       if (processingId_ != null) {
@@ -476,7 +476,7 @@ namespace Zenbenia.Remote.Messages {
       if (other.Stereo != false) {
         Stereo = other.Stereo;
       }
-      if (other.Type != global::Zenbenia.Remote.Messages.BusType.Auxiliary) {
+      if (other.Type != global::Zenbenia.Remote.Messages.BusType.GroupBus) {
         Type = other.Type;
       }
       // A Gain of 0 in other never overwrites this Gain, because zero counts as "not set".
@@ -495,10 +495,10 @@ namespace Zenbenia.Remote.Messages {
       if (other.Balance != 0F) {
         Balance = other.Balance;
       }
-      if (other.Position != global::Zenbenia.Remote.Messages.BusPosition.Fader) {
+      if (other.Position != global::Zenbenia.Remote.Messages.BusPosition.PostFader) {
         Position = other.Position;
       }
-      if (other.Processing != global::Zenbenia.Remote.Messages.BusProcessing.None) {
+      if (other.Processing != global::Zenbenia.Remote.Messages.BusProcessing.ProcessingNone) {
         Processing = other.Processing;
       }
       if (other.processingId_ != null) {

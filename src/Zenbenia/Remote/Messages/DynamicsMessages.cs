@@ -220,7 +220,7 @@ namespace Zenbenia.Remote.Messages {
 
     /// <summary>Field number for the "knee_shape" field.</summary>
     public const int KneeShapeFieldNumber = 12;
-    private global::Zenbenia.Remote.Messages.DynamicsKneeShape kneeShape_ = global::Zenbenia.Remote.Messages.DynamicsKneeShape.DynamicsKneeShapeNone;
+    private global::Zenbenia.Remote.Messages.DynamicsKneeShape kneeShape_ = global::Zenbenia.Remote.Messages.DynamicsKneeShape.Soft;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -279,7 +279,7 @@ namespace Zenbenia.Remote.Messages {
       if (Ratio != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Ratio);
       if (Gain != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Gain);
       if (KneeInDb != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(KneeInDb);
-      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.DynamicsKneeShapeNone) hash ^= KneeShape.GetHashCode();
+      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.Soft) hash ^= KneeShape.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -348,7 +348,7 @@ namespace Zenbenia.Remote.Messages {
         output.WriteRawTag(93);
         output.WriteFloat(KneeInDb);
       }
-      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.DynamicsKneeShapeNone) {
+      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.Soft) {
         output.WriteRawTag(96);
         output.WriteEnum((int) KneeShape);
       }
@@ -395,7 +395,7 @@ namespace Zenbenia.Remote.Messages {
       if (KneeInDb != 0F) {
         size += 1 + 4;
       }
-      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.DynamicsKneeShapeNone) {
+      if (KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.Soft) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) KneeShape);
       }
       if (_unknownFields != null) {
@@ -444,7 +444,7 @@ namespace Zenbenia.Remote.Messages {
       if (other.KneeInDb != 0F) {
         KneeInDb = other.KneeInDb;
       }
-      if (other.KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.DynamicsKneeShapeNone) {
+      if (other.KneeShape != global::Zenbenia.Remote.Messages.DynamicsKneeShape.Soft) {
         KneeShape = other.KneeShape;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -228,7 +228,7 @@ namespace Zenbenia.Remote.Messages {
 
       /// <summary>Field number for the "dynamicsMode" field.</summary>
       public const int DynamicsModeFieldNumber = 12;
-      private global::Zenbenia.Remote.Messages.EqBandDynamicsMode dynamicsMode_ = global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Gate;
+      private global::Zenbenia.Remote.Messages.EqBandDynamicsMode dynamicsMode_ = global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Over;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
       [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
@@ -352,7 +352,7 @@ namespace Zenbenia.Remote.Messages {
         hash ^= allowedShapes_.GetHashCode();
         if (HasDynamics != false) hash ^= HasDynamics.GetHashCode();
         if (DynamicsEnabled != false) hash ^= DynamicsEnabled.GetHashCode();
-        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Gate) hash ^= DynamicsMode.GetHashCode();
+        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Over) hash ^= DynamicsMode.GetHashCode();
         if (DynamicsThreshold != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(DynamicsThreshold);
         if (DynamicsRatio != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(DynamicsRatio);
         if (DynamicsAttack != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(DynamicsAttack);
@@ -441,7 +441,7 @@ namespace Zenbenia.Remote.Messages {
           output.WriteRawTag(88);
           output.WriteBool(DynamicsEnabled);
         }
-        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Gate) {
+        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Over) {
           // Gate is the omitted default for the dynamics mode. An absent field reads back as Gate.
           output.WriteRawTag(96);
           output.WriteEnum((int) DynamicsMode);
@@ -514,7 +514,7 @@ namespace Zenbenia.Remote.Messages {
         if (DynamicsEnabled != false) {
           size += 1 + 1;
         }
-        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Gate) {
+        if (DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Over) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DynamicsMode);
         }
         if (DynamicsThreshold != 0F) {
@@ -581,7 +581,7 @@ namespace Zenbenia.Remote.Messages {
         if (other.DynamicsEnabled != false) {
           DynamicsEnabled = other.DynamicsEnabled;
         }
-        if (other.DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Gate) {
+        if (other.DynamicsMode != global::Zenbenia.Remote.Messages.EqBandDynamicsMode.Over) {
           DynamicsMode = other.DynamicsMode;
         }
         if (other.DynamicsThreshold != 0F) {
