@@ -16,3 +16,42 @@ namespace CALLENORConsoleCommand
         static readonly string SupportedModelStringList = string.Join(", ", Enum.GetValues(typeof(SupportedModel)).Cast<SupportedModel>());
     }
 }
+
+namespace CALLENORConsoleCommand
+{
+    /// <summary>
+    /// A console as the console service describes it. Inside this namespace it shadows System.Console.
+    /// </summary>
+    public class Console(SupportedModel? consoleModel)
+    {
+        public SupportedModel? ConsoleModel { get; } = consoleModel;
+        public string? Name { get; init; }
+        public string? CoreVersion { get; init; }
+
+        public string SerializeToString() => System.Text.Json.JsonSerializer.Serialize(this, PipeService.Json);
+
+        /// <summary>
+        /// The console the service is set to.
+        /// </summary>
+        public static class Model
+        {
+            public static Console RequestConsole() => Wrapper.Deserialize(PipeService.Request("GET_CONSOLE"));
+
+            /// <summary>
+            /// Prints each console the service streams until it closes the stream.
+            /// </summary>
+            public static void StreamConsole()
+            {
+                for (var reply = PipeService.Request("STREAM_CONSOLE"); reply is not null; reply = PipeService.ReadReply())
+                {
+                    System.Console.WriteLine(reply);
+                }
+            }
+        }
+
+        public static ConsoleDevice[] GetAvailableDevices() =>
+            System.Text.Json.JsonSerializer.Deserialize<ConsoleDevice[]>(PipeService.Request("DISCOVER"), PipeService.Json) ?? [];
+    }
+
+    public record ConsoleDevice(string Model, string Name, string CoreVersion);
+}

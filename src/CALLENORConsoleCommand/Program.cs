@@ -1,6 +1,7 @@
 using System.CommandLine;
 using System.Reflection;
 using System.CommandLine.NamingConventionBinder;
+using Zenbenia.Remote.Messages;
 
 namespace CALLENORConsoleCommand {
     public partial class Program
@@ -46,7 +47,8 @@ namespace CALLENORConsoleCommand {
                     description: "Acceptable values for Model: $" +
                     SupportedModelStringList)
             },
-            new Command("get", "Reads the current console in order to determine the model")
+            new Command("get", "Reads the current console in order to determine the model"),
+            new Command("discover", "Lists the consoles that can be connected to")
         };
 
         /// <summary>
@@ -86,7 +88,7 @@ namespace CALLENORConsoleCommand {
 
         static Command SnapshotCommand = new Command("snapshot", "Sends the snap command session.")
         {
-            new Argument<SnapId?>(
+            new Argument<SnapId>(
                 name: "number",
                 description: "The snapshot number/name")
         };
@@ -102,9 +104,10 @@ namespace CALLENORConsoleCommand {
             // than the console.
             rootCommand.Handler = CommandHandler.Create(() => PipeService.SendMessageReadResponse(new ErrorMessage("Missing Command/Option: Specify a Command")));
 
-            // The handler reads getOrSet, model and port by parameter name. Only "set", "get" and
-            // "discover" are handled; anything else, including null, sends the usage error.
-            ConsoleCommand.Handler = CommandHandler.Create<string?, SupportedModel?, string?>((getOrSet, model, port) =>
+            // The handler reads getOrSet, model and port by parameter name; each subcommand hands it
+            // its own name as getOrSet. Only "set", "get" and "discover" are handled; anything else,
+            // including null ("console" alone), sends the usage error.
+            Action<string?, SupportedModel?, string?> consoleHandler = (getOrSet, model, port) =>
             {
                 if(getOrSet == "set")
                     SetOnlyCommand_Handler(model); //dotnet callenor console set {Vi4000, Vi1000}
@@ -115,7 +118,13 @@ namespace CALLENORConsoleCommand {
                 else
                     PipeService.SendMessageReadResponse(new ErrorMessage("Missing Command/Option: To read current console configuration of Database use \"console get\".\n" +
                         $"To set console model use \"console set <Model Name>\"\nValid Models:{SupportedModelStringList}"));
-            });
+            };
+            ConsoleCommand.Handler = CommandHandler.Create(consoleHandler);
+            foreach (var subcommand in ConsoleCommand.Subcommands)
+                subcommand.Handler = CommandHandler.Create<SupportedModel?, string?>((model, port) => consoleHandler(subcommand.Name, model, port));
+
+            SoftKeyCommand.Handler = CommandHandler.Create<SoftKeyId?>(SoftKeyCommand_Handler);
+            SnapshotCommand.Handler = CommandHandler.Create<SnapId>(number => PipeService.SendMessageReadResponse(SnapShot.RecallSnapshotById(number)));
 
             // Subcommands and handlers must all be registered before this call, because Invoke
             // parses args and dispatches straight away.
