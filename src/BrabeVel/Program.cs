@@ -48,9 +48,6 @@ public static class Program
         var consoleManager = new ConsoleManager(server) { Location = location };
         consoleManager.RegisterNetworkManager(networkManager);
 
-        var gpio = new GpiosetCliHelper();
-        DisplayManager.SetBankSwitcherPower(true, gpio);
-
         var systemStatus = CommonSystemStatus.CreateSystemStatusProvider();
         systemStatus.RegisterNetworkManager(networkManager);
 
@@ -60,8 +57,7 @@ public static class Program
             new MeterBridge(pcAddress, 8888, location, config.ApplicationRetryTimeout, config.ApplicationRetryCount, config.Offline, config.FlutterLogLevel),
             new BankSwitcher(pcAddress, 8888, location, config.ApplicationRetryTimeout, config.ApplicationRetryCount, config.Offline, config.FlutterLogLevel),
         };
-        StopWhenEnginesPoweredOff(consoleManager, gpio, frontEnds);
-        foreach (var app in frontEnds) _ = KeepRunning(app);
+        StartFrontEnds(consoleManager, new GpiosetCliHelper(), frontEnds);
 
         while (true)
         {
@@ -96,10 +92,12 @@ public static class Program
     }
 
     /// <summary>
-    /// Once both engines are powered off the front ends stop and the display goes off.
+    /// Powers the display and keeps the front ends running; once both engines are powered off the
+    /// front ends stop and the display goes off.
     /// </summary>
-    public static void StopWhenEnginesPoweredOff(ConsoleManager consoleManager, IGpioController gpio, params FlutterApp[] apps)
+    public static Task[] StartFrontEnds(ConsoleManager consoleManager, IGpioController gpio, params FlutterApp[] apps)
     {
+        DisplayManager.SetBankSwitcherPower(true, gpio);
         consoleManager.StateChanged += (_, _) =>
         {
             if (!((IConsoleState)consoleManager).EnginesPoweredOff) return;
@@ -108,6 +106,7 @@ public static class Program
             foreach (var app in apps) app.Stop();
             DisplayManager.SetBankSwitcherPower(false, gpio);
         };
+        return apps.Select(KeepRunning).ToArray();
     }
 
     /// <summary>

@@ -1,10 +1,19 @@
-using System.IO;
+using System.Diagnostics;
 using System.Net;
+using System.Text.Json.Nodes;
+using BrabeVel;
 using BrabeVel.Core;
 using BrabeVel.Core.Console;
+using BrabeVel.Flutter;
+using BrabeVel.Network;
 using BrabeVel.Network.Helpers;
+using BrabeVel.Platform;
+using BrabeVel.Platform.Helpers;
+using BrabeVel.Platform.Helpers.Congatec;
+using BrabeVel.Platform.Helpers.LibGpiod;
 using BrabeVel.Serial;
 using BrabeVel.Types;
+using BrabeVel.Types.Platforms;
 using Xunit;
 using static Surface.Tests.Setup;
 
@@ -95,5 +104,190 @@ public class SubnetTests
         Assert.Equal(28, IpCliHelper.ConvertSubnetToCidr("255.255.255.240"));
         Assert.Equal("255.255.255.240", IpCliHelper.ConvertCidrToSubnet(28));
         Assert.Throws<InvalidDataException>(() => IpCliHelper.ConvertSubnetToCidr("255.255.255.15"));
+    }
+}
+
+public class SurfaceIdTests
+{
+    private static SurfaceLocation Locate(Config config)
+    {
+        var locate = Task.Run(() => Program.GetSurfaceLocation(config));
+        Assert.True(locate.Wait(10000), "no surface ID");
+        return locate.Result;
+    }
+
+    [Fact]
+    public void SurfaceIdIsReadFromTheBoard()
+    {
+        var dir = Directory.CreateTempSubdirectory().FullName;
+        using var socat = Process.Start("socat", $"pty,raw,echo=0,link={dir}/board pty,raw,echo=0,link={dir}/surface");
+        Eventually(() => File.Exists($"{dir}/board") && File.Exists($"{dir}/surface"));
+        using var board = Process.Start("python3", [Path.Join(CallenorTests.RepositoryRoot, "stubs", "surface_board.py"), $"{dir}/board", "2"]);
+        try
+        {
+            Assert.Equal(SurfaceLocation.Right, Locate(new Config(SerialPort: $"{dir}/surface", DefaultLocation: SurfaceLocation.Left)));
+        }
+        finally
+        {
+            board.Kill();
+            socat.Kill();
+        }
+    }
+
+    [Fact]
+    public void FallbackSurfaceIsUsedWhenThePortCannotOpen() =>
+        Assert.Equal(SurfaceLocation.Centre, Locate(new Config(SerialPort: "/dev/no-such-port", DefaultLocation: SurfaceLocation.Centre)));
+}
+
+public class NetworkTests
+{
+    [Fact]
+    public void SetupNetworkAddressesBothEngineLinksAndWritesTheRecoveryJson()
+    {
+        var path = Path.Join(Directory.CreateTempSubdirectory().FullName, "network.json");
+        Assert.True(new NetworkManager(new IpCliHelper(), SurfaceLocation.Right, new CongaSa5Platform(), path).SetupNetwork());
+
+        var json = JsonNode.Parse(File.ReadAllText(path))!;
+        Assert.Equal("Right", (string?)json["location"]);
+        Assert.Equal("127.0.12.4", (string?)json["interfaces"]!["enp2s0"]!["address"]);
+        Assert.Equal("127.0.22.4", (string?)json["interfaces"]!["enp3s0"]!["address"]);
+        Assert.Equal(24, (int?)json["interfaces"]!["enp3s0"]!["cidr"]);
+    }
+}
+
+[Collection("server")]
+public class FrontEndTests(ServerFixture fixture)
+{
+    private static readonly string DisplayPin = Path.Join(StubLogDir, "gpio", "gpiochip0-59");
+
+    /// <summary>
+    /// The front-end stand-in exits after exitAfter seconds (null: runs until killed).
+    /// </summary>
+    private static MeterBridge MeterBridge(string? exitAfter, int failedLaunchTimeThreshold, int maxFailedAttempts)
+    {
+        Environment.SetEnvironmentVariable("STUB_FLUTTER_EXIT_AFTER", exitAfter);
+        try
+        {
+            return new MeterBridge(SurfaceAddress.EngineA.ToString(), 8888, SurfaceLocation.Centre, failedLaunchTimeThreshold, maxFailedAttempts);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("STUB_FLUTTER_EXIT_AFTER", null);
+        }
+    }
+
+    [Fact]
+    public void FrontEndThatExitsIsStartedAgain()
+    {
+        var app = MeterBridge("0.3", 100, 2);
+        var run = Program.KeepRunning(app);
+        Eventually(() => app.LaunchCount >= 3);
+        Assert.Equal(0, app.FailedLaunchCount);
+
+        app.Stop();
+        Assert.True(run.Wait(5000));
+    }
+
+    [Fact]
+    public void FrontEndThatKeepsDyingIsGivenUpAfterTheRetryCount()
+    {
+        var app = MeterBridge("0", 5000, 3);
+        Assert.True(Program.KeepRunning(app).Wait(10000));
+        Assert.True(app.Stopped);
+        Assert.Equal(3, app.FailedLaunchCount);
+    }
+
+    [Fact]
+    public void FrontEndsStopAndDisplayGoesOffOnceBothEnginesPowerOff()
+    {
+        var console = new ConsoleManager(fixture.Server);
+        FlutterApp[] apps = [MeterBridge(null, 5000, 5), new BankSwitcher(SurfaceAddress.EngineA.ToString(), 8888, SurfaceLocation.Centre)];
+        var runs = Program.StartFrontEnds(console, new GpiosetCliHelper(), apps);
+        Assert.Equal("1", File.ReadAllText(DisplayPin).Trim());
+
+        using (var engineA = new Engine(SurfaceAddress.EngineA))
+        using (var engineB = new Engine(SurfaceAddress.EngineB))
+        {
+            engineA.Send("SHUTDOWN");
+            engineB.Send("SHUTDOWN");
+            Eventually(() => (console.EngineA, console.EngineB) == (ConsoleState.Closing, ConsoleState.Closing));
+            Assert.DoesNotContain(apps, app => app.Stopped);
+        }
+
+        Assert.True(Task.WaitAll(runs, 5000));
+        Assert.All(apps, app => Assert.True(app.Stopped));
+        Eventually(() => File.ReadAllText(DisplayPin).Trim() == "0");
+    }
+
+    [Fact]
+    public void GpiosetTwoSyntaxIsUsedWhenVersionTwoIsInstalled()
+    {
+        Environment.SetEnvironmentVariable("STUB_GPIOD_VERSION", "2.1.0");
+        try
+        {
+            Assert.True(new GpiosetCliHelper().SetPin(GpioPin.HeartbeatLed, true));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("STUB_GPIOD_VERSION", null);
+        }
+        Assert.Equal("-c gpiochip0 -t0 60=1", File.ReadLines(Path.Join(StubLogDir, "gpio", "gpioset.log")).Last());
+    }
+}
+
+[Collection("server")]
+public class SystemStatusTests(ServerFixture fixture)
+{
+    private static readonly string Sensors = Environment.GetEnvironmentVariable("CGOS_SENSORS")!;
+
+    private JsonNode SendAndReceive(Engine engine, ISystemStatus status)
+    {
+        Program.SendSystemStatus(fixture.Server, status);
+        return JsonNode.Parse(engine.Receive())!;
+    }
+
+    private static void BoardTemperature(int milliDegrees) => File.WriteAllText(Sensors,
+        $"temp 0x00010000 70000\ntemp 0x00040000 {milliDegrees}\nvolt 0x00020000 5010\nvolt 0x80020000 1850\n");
+
+    [Fact]
+    public void EnginesReceiveBoardReadingsWhoseMinimumAndMaximumFollowTheSensors()
+    {
+        BoardTemperature(45500);
+        try
+        {
+            var status = CommonSystemStatus.CreateSystemStatusProvider();
+            Assert.IsType<CgosSystemStatus>(status);
+            using var engine = new Engine(SurfaceAddress.EngineA);
+            Thread.Sleep(300);
+
+            var json = SendAndReceive(engine, status);
+            Assert.Equal("{\"Min\":45.5,\"Current\":45.5,\"Max\":45.5}", json["PackageTemperature"]!.ToJsonString());
+            Assert.Equal("{\"Min\":1.85,\"Current\":1.85,\"Max\":1.85}", json["FiveVoltCurrent"]!.ToJsonString());
+            Assert.Equal("2.4.1-r0", (string?)json["ApplicationVersions"]!["MeterBridge"]);
+
+            BoardTemperature(50000);
+            Thread.Sleep(1200);
+            BoardTemperature(40000);
+            Thread.Sleep(1200);
+            json = SendAndReceive(engine, status);
+            Assert.Equal("{\"Min\":40,\"Current\":40,\"Max\":50}", json["PackageTemperature"]!.ToJsonString());
+            Assert.True((int?)json["Ram"]!["Capacity"] > 0);
+            Assert.True((int?)json["Disk"]!["Capacity"] > 0);
+        }
+        finally
+        {
+            File.Delete(Sensors);
+        }
+    }
+
+    [Fact]
+    public void FakeReadingsArriveWithoutTheBoard()
+    {
+        var status = CommonSystemStatus.CreateSystemStatusProvider();
+        Assert.IsType<FakeSystemStatus>(status);
+        using var engine = new Engine(SurfaceAddress.EngineB);
+        Thread.Sleep(300);
+
+        Assert.Equal("{\"Min\":23,\"Current\":53,\"Max\":72}", SendAndReceive(engine, status)["PackageTemperature"]!.ToJsonString());
     }
 }
