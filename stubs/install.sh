@@ -18,3 +18,6 @@ if ! ip netns list | grep -qw brabevel; then
   # The engines' own addresses stay local (on lo) once SetupNetwork routes their /24s to the links.
   for engine in 127.0.12.1 127.0.22.1; do ip -n brabevel address add "$engine/32" dev lo; done
 fi
+# Loopback-range addresses may cross the links, so a ping that leaves on them goes unanswered
+# (the links lead nowhere) instead of being refused.
+for conf in all enp2s0 enp3s0; do ip netns exec brabevel sysctl -qw "net.ipv4.conf.$conf.route_localnet=1"; done

@@ -116,8 +116,11 @@ public class SurfaceIdTests
         return locate.Result;
     }
 
-    [Fact]
-    public void SurfaceIdIsReadFromTheBoard()
+    /// <summary>
+    /// Runs the surface board stand-in (surface ID 2) on a pseudo-terminal pair and hands over the
+    /// surface's end.
+    /// </summary>
+    private static void WithBoard(Action<string> run)
     {
         var dir = Directory.CreateTempSubdirectory().FullName;
         using var socat = Process.Start("socat", $"pty,raw,echo=0,link={dir}/board pty,raw,echo=0,link={dir}/surface");
@@ -125,7 +128,7 @@ public class SurfaceIdTests
         using var board = Process.Start("python3", [Path.Join(CallenorTests.RepositoryRoot, "stubs", "surface_board.py"), $"{dir}/board", "2"]);
         try
         {
-            Assert.Equal(SurfaceLocation.Right, Locate(new Config(SerialPort: $"{dir}/surface", DefaultLocation: SurfaceLocation.Left)));
+            run($"{dir}/surface");
         }
         finally
         {
@@ -135,12 +138,71 @@ public class SurfaceIdTests
     }
 
     [Fact]
+    public void SurfaceIdIsReadFromTheBoard() => WithBoard(surface =>
+        Assert.Equal(SurfaceLocation.Right, Locate(new Config(SerialPort: surface, DefaultLocation: SurfaceLocation.Left))));
+
+    [Fact]
+    public void SerialClientSendsAFrameAndDecodesTheReply()
+    {
+        var output = new StringWriter();
+        var standardOutput = System.Console.Out;
+        System.Console.SetOut(output);
+        try
+        {
+            WithBoard(surface =>
+            {
+                var client = new SerialClient(surface, 115200);
+                client.Open();
+                client.Send([0x0B]);
+                Eventually(() => output.ToString().Contains("Received: 0B02"));
+            });
+        }
+        finally
+        {
+            System.Console.SetOut(standardOutput);
+        }
+    }
+
+    [Fact]
     public void FallbackSurfaceIsUsedWhenThePortCannotOpen() =>
         Assert.Equal(SurfaceLocation.Centre, Locate(new Config(SerialPort: "/dev/no-such-port", DefaultLocation: SurfaceLocation.Centre)));
 }
 
-public class NetworkTests
+[Collection("server")]
+public class NetworkTests(ServerFixture fixture)
 {
+    private static void Ip(string arguments) => Process.Start("ip", arguments)!.WaitForExit();
+
+    [Fact]
+    public void EngineThatStopsAnsweringPingsIsMissingUnlessTheSurfaceNetworkIsDown()
+    {
+        var console = new ConsoleManager(fixture.Server);
+        var online = new NetworkManager(new IpCliHelper(), SurfaceLocation.Right, new CongaSa5Platform(), "/nonexistent/network.json");
+        var offline = new NetworkManager(new IpCliHelper(), SurfaceLocation.Right, new CongaSa5Platform(), "/nonexistent/network.json", offline: true);
+        Assert.True(online.SetupNetwork());
+        var failedPings = new List<FailedPingEventArgs>();
+        online.FailedPing += (_, e) => failedPings.Add(e);
+        console.RegisterNetworkManager(online);
+
+        // Engine A's address leaves this namespace's loopback, so its pings go unanswered; of the
+        // neighbouring surfaces only this one (Right) answers.
+        Ip("address del 127.0.12.1/32 dev lo");
+        try
+        {
+            online.StartWatchdogs();
+            Eventually(() => failedPings.Any(e => e is { Location: EngineLocation.EngineA, SmarcsDown: true }));
+            Assert.Equal(ConsoleState.Unknown, console.EngineA);
+
+            console.RegisterNetworkManager(offline);
+            offline.StartWatchdogs();
+            Eventually(() => console.EngineA == ConsoleState.Missing);
+        }
+        finally
+        {
+            Ip("address add 127.0.12.1/32 dev lo");
+        }
+    }
+
     [Fact]
     public void SetupNetworkAddressesBothEngineLinksAndWritesTheRecoveryJson()
     {
