@@ -23,6 +23,7 @@ public static class Setup
     {
         Environment.SetEnvironmentVariable("SURFACE_NETWORK", "127.0");
         Environment.SetEnvironmentVariable("STUB_LOG_DIR", StubLogDir);
+        Directory.CreateDirectory(StubLogDir);
     }
 
     public static void Eventually(Func<bool> condition, int timeoutMS = 5000)
