@@ -2,7 +2,6 @@ using System.IO.Pipes;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using DM.Helpers;
 using Google.Protobuf;
 
 namespace CALLENORConsoleCommand;
@@ -55,8 +54,8 @@ public static class PipeService
     }
 
     /// <summary>
-    /// Sends one message and returns the reply, read into a fixed-size buffer whose zero padding is
-    /// trimmed off.
+    /// Sends one message and returns the reply, read into a fixed-size buffer of which only the bytes
+    /// read are kept.
     /// </summary>
     internal static string Request(string message)
     {
@@ -78,6 +77,7 @@ public static class PipeService
     internal static string? ReadReply()
     {
         var buffer = new byte[ReplyBufferSize];
-        return _pipe!.Read(buffer) == 0 ? null : Encoding.UTF8.GetString(DMProtoUtils.TrimArray(buffer));
+        var read = _pipe!.Read(buffer);
+        return read == 0 ? null : Encoding.UTF8.GetString(buffer, 0, read);
     }
 }

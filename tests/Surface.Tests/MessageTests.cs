@@ -41,11 +41,14 @@ public class MessageTests
     [Fact]
     public void TrimArrayRemovesPaddingOfFixedSizeBuffer()
     {
-        var message = GainChange(3);
-        var buffer = new byte[256];
-        message.ToByteArray().CopyTo(buffer, 0);
+        // The empty data request's encoding ends with its zero length.
+        foreach (var message in new[] { GainChange(3), new RemoteMessage { Surface = new SurfaceMessages { DataRequest = new SurfaceDataRequest() } } })
+        {
+            var buffer = new byte[256];
+            message.ToByteArray().CopyTo(buffer, 0);
 
-        Assert.Equal(message, RemoteMessage.Parser.ParseFrom(DMProtoUtils.TrimArray(buffer)));
+            Assert.Equal(message, RemoteMessage.Parser.ParseFrom(DMProtoUtils.TrimArray(buffer)));
+        }
         Assert.Empty(DMProtoUtils.TrimArray(new byte[16]));
     }
 }

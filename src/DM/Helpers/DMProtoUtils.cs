@@ -1,4 +1,5 @@
 using System;
+using Google.Protobuf;
 namespace DM.Helpers
 {
 	/// <summary>
@@ -8,16 +9,22 @@ namespace DM.Helpers
 	public static class DMProtoUtils
 	{
 		/// <summary>
-		/// Returns a new array with every trailing zero byte dropped and leaves the input
+		/// Returns a new array with the zero padding after the message dropped and leaves the input
 		/// untouched. A buffer of { 8, 3, 0, 0 } gives { 8, 3 }; an empty or all-zero buffer gives
 		/// an empty array.
 		/// </summary>
 		public static byte[] TrimArray(byte[] a)
 		{
-			int trim_zeroes_at = a.Length;
-			// Counts back from the end while the previous byte is zero. This also removes a zero
-			// that belongs to the message itself when it happens to be the last byte.
-			for (; trim_zeroes_at > 0 && a[trim_zeroes_at - 1] == 0; trim_zeroes_at--) ;
+			// Steps over the message field by field up to the first zero where a field tag would
+			// start: no tag is zero, so the padding begins there, while a zero that ends a field (a
+			// fixed32 value, an empty message) stays.
+			var input = new CodedInputStream(a);
+			while (!input.IsAtEnd && a[input.Position] != 0)
+			{
+				input.ReadTag();
+				input.SkipLastField();
+			}
+			int trim_zeroes_at = (int)input.Position;
 			byte[] new_trimmed_a = new byte[trim_zeroes_at];
 			// Copies only the bytes before the cut, so the caller can reuse or overwrite the
 			// original buffer afterwards.
