@@ -44,7 +44,7 @@ namespace CALLENORConsoleCommand {
             {
                 new Argument<SupportedModel>(
                     name: "model",
-                    description: "Acceptable values for Model: $" +
+                    description: "Acceptable values for Model: " +
                     SupportedModelStringList)
             },
             new Command("get", "Reads the current console in order to determine the model"),
