@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 using System.Text.Json;
 using NLog;
 using BrabeVel.Core;
@@ -28,6 +29,9 @@ public static class Program
     public static void Main(string[] args)
     {
         LogManager.Setup().LoadConfiguration(builder => builder.ForLogger().FilterMinLevel(LogLevel.Debug).WriteToConsole());
+        // The runtime ends the process on SIGTERM without its exit handlers (since .NET 10); exiting
+        // here runs them, so the system status readers stop with the daemon.
+        using var termination = PosixSignalRegistration.Create(PosixSignal.SIGTERM, _ => Environment.Exit(0));
 
         var config = ConfigBuilder.ParseCommandLineArgs(args);
         if (config.WaitForDebugger)

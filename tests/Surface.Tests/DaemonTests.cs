@@ -62,6 +62,40 @@ public class ConsoleStateTests(ServerFixture fixture)
         using (new Engine(IPAddress.Loopback)) Thread.Sleep(200);
         Assert.Equal((ConsoleState.Unknown, ConsoleState.Missing), (console.EngineA, console.EngineB));
     }
+
+    [Fact]
+    public void HeaderInTwoSegmentsIsReadAndAnOversizedLengthDisconnects()
+    {
+        Assert.True(fixture.Server.Running);
+        var console = new ConsoleManager(fixture.Server);
+        using (var engineA = new Engine(SurfaceAddress.EngineA))
+        {
+            Eventually(() => console.EngineA == ConsoleState.Running);
+            var frame = Program.Frame("SHUTDOWN"u8.ToArray());
+            engineA.Write(frame[..2]);
+            Thread.Sleep(200);
+            engineA.Write(frame[2..]);
+            Eventually(() => console.EngineA == ConsoleState.Closing);
+        }
+
+        using var engineB = new Engine(SurfaceAddress.EngineB);
+        Eventually(() => console.EngineB == ConsoleState.Running);
+        engineB.Write(BitConverter.GetBytes(100_000_000));
+        Eventually(() => console.EngineB == ConsoleState.Missing);
+    }
+
+    [Fact]
+    public void EnginesAreStillServedAfterTheStatusAppExits()
+    {
+        var console = new ConsoleManager(fixture.Server);
+        Process.Start("pkill", "-f /opt/callenor_status/callenor_status_ui")!.WaitForExit();
+        Thread.Sleep(300);
+
+        using var engineA = new Engine(SurfaceAddress.EngineA);
+        Eventually(() => console.EngineA == ConsoleState.Running);
+        engineA.Send("SHUTDOWN");
+        Eventually(() => console.EngineA == ConsoleState.Closing);
+    }
 }
 
 public class FramingTests
@@ -92,6 +126,11 @@ public class FramingTests
 
         frame[size - 1]++;
         Assert.ThrowsAny<Exception>(() => SerialData.ParseMessage(new MemoryStream(frame[..size])));
+
+        // Sync bytes, version, ID, then the index of the checksum, which follows the data.
+        var data = new SerialData([0xFF, 0xA5, 1, 0x0B, 7, 0x02, 0x03, 0xBC]);
+        Assert.Equal([0x02, 0x03], data.Data);
+        Assert.Equal(0xBC, data.Checksum);
     }
 }
 
@@ -117,22 +156,22 @@ public class SurfaceIdTests
     }
 
     /// <summary>
-    /// Runs the surface board stand-in (surface ID 2) on a pseudo-terminal pair and hands over the
-    /// surface's end.
+    /// Runs the surface board stand-in (surface ID 2, or none for a silent board) on a
+    /// pseudo-terminal pair and hands over the surface's end.
     /// </summary>
-    private static void WithBoard(Action<string> run)
+    private static void WithBoard(Action<string> run, bool silent = false)
     {
         var dir = Directory.CreateTempSubdirectory().FullName;
         using var socat = Process.Start("socat", $"pty,raw,echo=0,link={dir}/board pty,raw,echo=0,link={dir}/surface");
         Eventually(() => File.Exists($"{dir}/board") && File.Exists($"{dir}/surface"));
-        using var board = Process.Start("python3", [Path.Join(CallenorTests.RepositoryRoot, "stubs", "surface_board.py"), $"{dir}/board", "2"]);
+        using var board = silent ? null : Process.Start("python3", [Path.Join(CallenorTests.RepositoryRoot, "stubs", "surface_board.py"), $"{dir}/board", "2"]);
         try
         {
             run($"{dir}/surface");
         }
         finally
         {
-            board.Kill();
+            board?.Kill();
             socat.Kill();
         }
     }
@@ -164,8 +203,12 @@ public class SurfaceIdTests
     }
 
     [Fact]
-    public void FallbackSurfaceIsUsedWhenThePortCannotOpen() =>
+    public void FallbackSurfaceIsUsedWhenThePortCannotOpenOrTheBoardIsSilent()
+    {
         Assert.Equal(SurfaceLocation.Centre, Locate(new Config(SerialPort: "/dev/no-such-port", DefaultLocation: SurfaceLocation.Centre)));
+        WithBoard(surface =>
+            Assert.Equal(SurfaceLocation.Left, Locate(new Config(SerialPort: surface, DefaultLocation: SurfaceLocation.Left))), silent: true);
+    }
 }
 
 [Collection("server")]
@@ -295,6 +338,21 @@ public class FrontEndTests(ServerFixture fixture)
         }
         Assert.Equal("-c gpiochip0 -t0 60=1", File.ReadLines(Path.Join(StubLogDir, "gpio", "gpioset.log")).Last());
     }
+
+    [Fact]
+    public void GpioIsDisabledWhenGpiosetIsMissing()
+    {
+        var path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", "/nonexistent");
+        try
+        {
+            Assert.False(new GpiosetCliHelper().SetPin(GpioPin.LcdBacklight, true));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
+    }
 }
 
 [Collection("server")]
@@ -351,5 +409,29 @@ public class SystemStatusTests(ServerFixture fixture)
         Thread.Sleep(300);
 
         Assert.Equal("{\"Min\":23,\"Current\":53,\"Max\":72}", SendAndReceive(engine, status)["PackageTemperature"]!.ToJsonString());
+    }
+
+    private static bool Alive(int pid) =>
+        File.Exists($"/proc/{pid}/stat") && !File.ReadAllText($"/proc/{pid}/stat").Contains(") Z ");
+
+    [Fact]
+    public void StatusReadersEndWithTheDaemon()
+    {
+        using var daemon = Process.Start(new ProcessStartInfo("dotnet", [Path.Join(AppContext.BaseDirectory, "BrabeVel.dll"), "--surface", "1", "--offline"])
+        {
+            RedirectStandardOutput = true,
+        })!;
+        daemon.BeginOutputReadLine();
+        int[] readers = [];
+        Eventually(() =>
+        {
+            using var pgrep = Process.Start(new ProcessStartInfo("pgrep", $"-P {daemon.Id} -x mpstat|free") { RedirectStandardOutput = true })!;
+            readers = pgrep.StandardOutput.ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            return readers.Length == 2;
+        }, 15000);
+
+        Process.Start("kill", $"-TERM {daemon.Id}")!.WaitForExit();
+        Assert.True(daemon.WaitForExit(5000));
+        Eventually(() => !readers.Any(Alive));
     }
 }

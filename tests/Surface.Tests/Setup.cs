@@ -67,8 +67,10 @@ public sealed class Engine : IDisposable
     {
         var frame = Program.Frame(Encoding.UTF8.GetBytes(message));
         frame[^4] += checksumError;
-        _client.GetStream().Write(frame);
+        Write(frame);
     }
+
+    public void Write(byte[] bytes) => _client.GetStream().Write(bytes);
 
     public byte[] Receive()
     {

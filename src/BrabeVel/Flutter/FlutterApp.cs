@@ -166,6 +166,10 @@ public abstract class FlutterApp
             
             AppLogger.Debug("Created app logger");
 
+            // The previous run's process has exited; its handles and pipes are released before it
+            // is replaced, and a start that throws leaves no released process for Stop.
+            FlutterProcess?.Dispose();
+            FlutterProcess = null;
             FlutterProcess = Process.Start(StartInfo);
 
             FlutterProcess.OutputDataReceived += (_, args) => { AppLogger?.Debug(args.Data); };

@@ -6,7 +6,7 @@ namespace BrabeVel.Serial;
 /// Wraps one serial port; the parameterless constructor leaves the port null, so Open, Send and
 /// SayHello then do nothing.
 /// </summary>
-public class SerialClient
+public class SerialClient : IDisposable
 {
     private readonly SerialPort? _serialPort;
     private const int BUFFER_SIZE = 255;
@@ -47,7 +47,7 @@ public class SerialClient
     {
         // prepare the data with a sync byte and length
         var bufferOut = new byte[BUFFER_SIZE];
-        // Encode throws if data is longer than 254 bytes, since the frame needs 4 extra bytes and
+        // Encode throws if data is longer than 251 bytes, since the frame needs 4 extra bytes and
         // the buffer holds 255.
         var encodedSize = SyncByteEncoder.Encode(data, data.Length, bufferOut, bufferOut.Length);
         
@@ -113,6 +113,16 @@ public class SerialClient
     {
         if(_serialPort == null || !_serialPort.IsOpen) {return;}
         _serialPort?.WriteLine("Hello World!");
+    }
+
+    /// <summary>
+    /// Closes the port. The open port's event handler keeps the client reachable, so the finalizer
+    /// alone would not run while the port is open.
+    /// </summary>
+    public void Dispose()
+    {
+        _serialPort?.Close();
+        GC.SuppressFinalize(this);
     }
 
     /// <summary>

@@ -59,10 +59,11 @@ public class SerialData
         ProtocolVersion = buffer[2];
         MessageId = buffer[3];
         Length = buffer[4];
-        if (Length > buffer.Length) throw new IndexOutOfRangeException("Data length is larger than buffer capacity!");
+        if (Length >= buffer.Length) throw new IndexOutOfRangeException("Data length is larger than buffer capacity!");
         
-        var end = Length - 5;
-        Data = buffer[5..end]; // the checksum is included in this index range, but we dont need it here
+        // The checksum sits at index Length, so the data runs from index 5 up to it.
+        var end = Length;
+        Data = buffer[5..end];
         Checksum = buffer[Length];
     }
     

@@ -10,6 +10,10 @@ public class SerialManager
     
     private const int BufferSize = 254;
     private const int ResponseTimeoutMS = 100;
+    /// <summary>
+    /// Requests sent before a silent board gives way to the fallback location, when there is one.
+    /// </summary>
+    private const int MaxRequestAttempts = 3;
     
     /// <summary>
     /// The first payload byte is the message ID; the reply must echo it in its first byte.
@@ -91,9 +95,10 @@ public class SerialManager
         // A one-byte request encodes to 5 bytes: two sync bytes, length 1, the ID, then the sum of
         // those four bytes.
         var encodedSize = SyncByteEncoder.Encode(SurfaceIDRequest, SurfaceIDRequest.Length, bufferOut, bufferOut.Length);
-        // Keeps resending until a valid reply arrives; there is no retry limit, so a silent board
-        // blocks the caller forever.
-        while (true)
+        // Keeps resending until a valid reply arrives; with a fallback location the board gets
+        // MaxRequestAttempts requests, without one it is asked for as long as it takes.
+        var attempts = 0;
+        while (_fallbackLocation == null || attempts++ < MaxRequestAttempts)
         {
             _port.Write(bufferOut, 0, encodedSize);
             Logger.Debug($"Wrote {encodedSize} bytes ({Convert.ToHexString(bufferOut[..encodedSize])}) to serial port");
@@ -122,10 +127,10 @@ public class SerialManager
             // A fresh decoder per read means a reply split across two reads is never completed.
             var decoder = new SyncByteDecoder();
             var messageDone = false;
-            for (var i = 0; i < numBytes; i++)
+            for (var i = 0; i < numBytes && !messageDone; i++)
             {
-                // Only the result for the last byte counts, so a frame must end exactly at the end
-                // of the read.
+                // The first complete frame ends the scan, so bytes after it in the same read do not
+                // hide it.
                 messageDone = decoder.Find(bufferIn[i]) == 1;
             }
 
@@ -133,7 +138,7 @@ public class SerialManager
 
             var returnBuffer = decoder.GetPayload();
 
-            if (returnBuffer[0] == SurfaceIDRequest[0]) // if the message is the proper message type
+            if (returnBuffer.Length > 1 && returnBuffer[0] == SurfaceIDRequest[0]) // if the message is the proper message type
             {
                 // close port and return surface ID
                 try
@@ -148,6 +153,10 @@ public class SerialManager
                 }
             }
         }
+
+        _port.Close();
+        Logger.Error($"The surface board did not answer {MaxRequestAttempts} requests! Using fallback ID.");
+        return _fallbackLocation.Value;
     }
     
 }

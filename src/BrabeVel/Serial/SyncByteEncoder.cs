@@ -5,7 +5,7 @@ internal class SyncByteEncoder: SyncByteBase
     public static int Encode(byte[] src, int srcLength, byte[] dest, int destLength)
     {
         // The length must fit in a single byte.
-        if (srcLength > 254)
+        if (srcLength > 255)
         {
             throw new InvalidOperationException();
         }

@@ -7,6 +7,12 @@ namespace BrabeVel.Server;
 public class RemoteTCPClient
 {
     private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
+
+    /// <summary>
+    /// A length prefix above this is not trusted: the client is disconnected instead of a buffer of
+    /// that size being allocated.
+    /// </summary>
+    private const int MaxMessageLength = 1024 * 1024;
     
     public IPEndPoint? EndPoint { get; }
     
@@ -43,7 +49,9 @@ public class RemoteTCPClient
             try
             {
                 var lengthBuffer = new byte[4];
-                var bytesRead = await _clientStream.ReadAsync(lengthBuffer, _cancelToken.Token);
+                // The header may arrive in more than one segment; only the end of the stream stops
+                // short of all 4 bytes.
+                var bytesRead = await _clientStream.ReadAtLeastAsync(lengthBuffer, lengthBuffer.Length, false, _cancelToken.Token);
 
                 if (bytesRead != lengthBuffer.Length)
                 {
@@ -55,6 +63,12 @@ public class RemoteTCPClient
                 if (expectedMessageLength < 8) // Payload is a minimum of 8 bytes: <int>Length <blob>Data <int>CRC
                 {
                     continue;
+                }
+
+                if (expectedMessageLength > MaxMessageLength)
+                {
+                    Logger.Error($"Client {EndPoint} sent a message length of {expectedMessageLength}, above {MaxMessageLength}, disconnecting");
+                    break;
                 }
                 
                 var messageBuffer = new byte[expectedMessageLength];
@@ -113,7 +127,7 @@ public class RemoteTCPClient
         {
             _clientStream?.Write(buffer);
         }
-        catch (IOException e)
+        catch (Exception e) when (e is IOException or ObjectDisposedException)
         {
             Logger.Error($"Failed to write to client {EndPoint}! Reason: {e}");
             Stop();

@@ -44,11 +44,12 @@ public class TCPServer
     public event EventHandler<ClientChangedEventArgs>? ClientChanged;
     public event EventHandler<MessageReceivedEventArgs>? MessageReceived;
 
-    public bool Running => _clientListenTask is { Status: TaskStatus.Running };
+    public bool Running => _clientListenTask is { IsCompleted: false };
 
     public void Start()
     {
-        _clientListenTask = Task.Factory.StartNew(ListenForClients, TaskCreationOptions.LongRunning);
+        // Unwrapped, so the task stands for the whole listen loop and not only its start.
+        _clientListenTask = Task.Factory.StartNew(ListenForClients, TaskCreationOptions.LongRunning).Unwrap();
         Logger.Info("TCP Server started");
     }
 

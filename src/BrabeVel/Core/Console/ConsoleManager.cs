@@ -115,9 +115,9 @@ public partial class ConsoleManager : IConsoleState {
 
         StateChanged?.Invoke(this, e);
 
-        // No status app means the update is silently skipped; a process that has exited is still
-        // written to.
-        if (_meterBridgeStatusApp is null) {
+        // No status app, or one that has exited and closed its input, means the update is
+        // silently skipped.
+        if (_meterBridgeStatusApp is null or { HasExited: true }) {
             return;
         }
 

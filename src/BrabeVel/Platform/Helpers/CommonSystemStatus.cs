@@ -153,7 +153,16 @@ namespace BrabeVel.Platform.Helpers
                 throw new InvalidDataException("Update interval cannot be zero!");
             }
 
-            _diagnosticsThread = new Thread(UpdateDaemon);
+            // A background thread does not hold the application open. The thread keeps this object
+            // reachable, so the finalizer does not run before exit; mpstat and free would outlive
+            // the application, so they are stopped when it exits.
+            _diagnosticsThread = new Thread(UpdateDaemon) { IsBackground = true };
+            AppDomain.CurrentDomain.ProcessExit += (_, _) =>
+            {
+                Running = false;
+                _mpProcess?.Kill();
+                _memoryProcess?.Kill();
+            };
 
             StartMpProcess();
 
@@ -377,9 +386,8 @@ namespace BrabeVel.Platform.Helpers
             }
             lock (_mpProcess)
             {
-                // Publishes the array reference; later per-core updates write into this same
-                // array.
-                Cores = _tempCores;
+                // Publishes a copy, so later per-core updates do not change the published array.
+                Cores = _tempCores.ToArray();
             }
         }
 
@@ -398,15 +406,13 @@ namespace BrabeVel.Platform.Helpers
             while ((line = _readOnlyReader.ReadLine()) != null)
             {
                 var match = _mountParametersRegex.Match(line);
-                if (!match.Success)
+                if (!match.Success || match.Groups[2].Value != "/")
                 {
                     continue;
                 }
 
-                // Only the first line the regex accepts decides the result; if it is not the root
-                // mount, ReadOnly becomes false.
-                ReadOnly = match.Groups[2].Value == "/" &&
-                            match.Groups[3].Value.Split(',').Contains("ro");
+                // The first root mount decides the result.
+                ReadOnly = match.Groups[3].Value.Split(',').Contains("ro");
                 break;
             }
 
@@ -433,7 +439,7 @@ namespace BrabeVel.Platform.Helpers
             {
                 return;
             }
-            var diskProcess = Process.Start(_diskUsageStartInfo);
+            using var diskProcess = Process.Start(_diskUsageStartInfo);
             if (diskProcess == null)
             {
                 return;

@@ -251,7 +251,7 @@ namespace BrabeVel.Platform.Helpers.Congatec
                 /// voltage sensor list.
                 /// </summary>
                 CGOS_VCURRENT_DC = 0x80020000,                  // 5 V main power rail
-                CGOS_VCURRENT_5V_S0 = (CGOS_VCURRENT_DC | 0x000C0000),
+                CGOS_VCURRENT_5V_S0 = (0x80000000 | CGOS_VOLTAGE_5V_S0),
                 CGOS_VCURRENT_12V_S0 = (CGOS_VCURRENT_DC | 0x000E0000)
             }
 
@@ -345,6 +345,8 @@ namespace BrabeVel.Platform.Helpers.Congatec
                 // hCgos.
                 if (!CgosBoardOpen(0, 0, 0, ref hCgos))
                 {
+                    // The finalizer skips a zero handle, so the library is uninitialised here.
+                    CgosLibUninitialize();
                     throw new System.NullReferenceException("Could not initialize board!");
                 }
             }

@@ -81,13 +81,23 @@ namespace BrabeVel.Platform.Helpers.LibGpiod
 
         private static Version GetVersion()
         {
-            var exitProcess = Process.Start(new ProcessStartInfo
+            Process exitProcess;
+            try
             {
-                FileName = "gpioset",
-                Arguments = "--version",
-                RedirectStandardOutput = true,
-                UseShellExecute = false
-            });
+                exitProcess = Process.Start(new ProcessStartInfo
+                {
+                    FileName = "gpioset",
+                    Arguments = "--version",
+                    RedirectStandardOutput = true,
+                    UseShellExecute = false
+                });
+            }
+            catch (Exception e)
+            {
+                // gpioset is not installed: GPIO is disabled, as for a version that does not work.
+                Logger.Error($"Failed to start gpioset process! Reason: {e.Message}");
+                return null;
+            }
             // Waits without a time limit for the version query to finish.
             exitProcess?.WaitForExit();
             if (exitProcess == null || exitProcess.ExitCode != 0)

@@ -20,7 +20,7 @@ namespace BrabeVel.Platform.Helpers.LibGpiod
             var arguments = $"{info.GpioChipName} {info.PinNumber}={stateInt}";
             try
             {
-                var exitProcess = Process.Start(new ProcessStartInfo
+                using var exitProcess = Process.Start(new ProcessStartInfo
                 {
                     FileName = "gpioset",
                     Arguments = arguments,
@@ -55,7 +55,7 @@ namespace BrabeVel.Platform.Helpers.LibGpiod
             var arguments = $"{info.GpioChipName} {info.PinNumber}";
             try
             {
-                var exitProcess = Process.Start(new ProcessStartInfo
+                using var exitProcess = Process.Start(new ProcessStartInfo
                 {
                     FileName = "gpioget",
                     Arguments = arguments,

@@ -21,7 +21,7 @@ namespace BrabeVel.Platform.Helpers.LibGpiod
             var arguments = $"-c {info.GpioChipName} -t0 {info.PinNumber}={stateInt}";
             try
             {
-                var exitProcess = Process.Start(new ProcessStartInfo
+                using var exitProcess = Process.Start(new ProcessStartInfo
                 {
                     FileName = "gpioset",
                     Arguments = arguments,
@@ -56,7 +56,7 @@ namespace BrabeVel.Platform.Helpers.LibGpiod
             var arguments = $"-c {info.GpioChipName} {info.PinNumber}";
             try
             {
-                var exitProcess = Process.Start(new ProcessStartInfo
+                using var exitProcess = Process.Start(new ProcessStartInfo
                 {
                     FileName = "gpioget",
                     Arguments = arguments,
