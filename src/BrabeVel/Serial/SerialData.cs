@@ -62,8 +62,7 @@ public class SerialData
         if (Length >= buffer.Length) throw new IndexOutOfRangeException("Data length is larger than buffer capacity!");
         
         // The checksum sits at index Length, so the data runs from index 5 up to it.
-        var end = Length;
-        Data = buffer[5..end];
+        Data = buffer[5..Length];
         Checksum = buffer[Length];
     }
     
