@@ -91,10 +91,13 @@ public class ConsoleStateTests(ServerFixture fixture)
         Process.Start("pkill", "-f /opt/callenor_status/callenor_status_ui")!.WaitForExit();
         Thread.Sleep(300);
 
-        using var engineA = new Engine(SurfaceAddress.EngineA);
-        Eventually(() => console.EngineA == ConsoleState.Running);
-        engineA.Send("SHUTDOWN");
-        Eventually(() => console.EngineA == ConsoleState.Closing);
+        using (var engineA = new Engine(SurfaceAddress.EngineA))
+        {
+            Eventually(() => console.EngineA == ConsoleState.Running);
+            engineA.Send("SHUTDOWN");
+            Eventually(() => console.EngineA == ConsoleState.Closing);
+        }
+        Eventually(() => console.EngineA == ConsoleState.PoweredOff);
     }
 }
 
