@@ -166,7 +166,7 @@ namespace BrabeVel.Network
 
         private void Watchdog(CancellationToken token, IReadOnlyCollection<IPAddress> devices, EngineLocation location)
         {
-            var pinger = new Ping();
+            using var pinger = new Ping();
             var reachableAddresses = new List<IPAddress>();
             var failedPings = 0;
             while (!token.IsCancellationRequested)
