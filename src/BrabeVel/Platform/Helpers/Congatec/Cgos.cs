@@ -35,12 +35,11 @@ namespace BrabeVel.Platform.Helpers.Congatec
             /*****************************************************************************************/
 
             _boardTemperatureID = 0;
-            // Takes the first temperature sensor whose type is 0x00040000, which is
-            // CGOS_TEMP_BOARD in the enum below. If several sensors share that type, the lowest
-            // index wins.
+            // Takes the first temperature sensor of type CGOS_TEMP_BOARD. If several sensors share
+            // that type, the lowest index wins.
             while (_boardTemperatureID < _lib.GetTemperatureSensorCount())
             {
-                if (_lib.GetTemperatureInfo((int)_boardTemperatureID).dwType == 0x00040000u)
+                if (_lib.GetTemperatureInfo(_boardTemperatureID).dwType == (uint)CgosLib.CGOS_TEMP.CGOS_TEMP_BOARD)
                     break;
                 _boardTemperatureID += 1;
             }
@@ -50,30 +49,30 @@ namespace BrabeVel.Platform.Helpers.Congatec
             _boardTemperature = new Temperature(startTemperature, startTemperature, startTemperature);
 
             _5vRailID = 0;
-            // Takes the first voltage sensor whose type is CGOS_VOLTAGE_DC (0x00020000).
+            // Takes the first voltage sensor of type CGOS_VOLTAGE_DC.
             while (_5vRailID < _lib.GetVoltageSensorCount())
             {
-                if (_lib.GetVoltageInfo(_5vRailID).dwType == 0x00020000u)
+                if (_lib.GetVoltageInfo(_5vRailID).dwType == (uint)CgosLib.CGOS_VOLTAGE.CGOS_VOLTAGE_DC)
                     break;
                 _5vRailID += 1;
             }
             
-            var startTemperature2 = _lib.GetVoltage(_5vRailID).value / 1000.0 ;
-            _5vRail = new Voltage(startTemperature2, startTemperature2, startTemperature2);
+            var startVoltage = _lib.GetVoltage(_5vRailID).value / 1000.0 ;
+            _5vRail = new Voltage(startVoltage, startVoltage, startVoltage);
             
-            // Current sensors are listed among the voltage sensors. 0x80020000 is
-            // CGOS_VCURRENT_DC, so this searches the voltage list and is read through GetVoltage.
+            // Current sensors are listed among the voltage sensors, so CGOS_VCURRENT_DC is searched
+            // for in the voltage list and read through GetVoltage.
             _5vCurrentID = 0;
             while (_5vCurrentID < _lib.GetVoltageSensorCount())
             {
-                if (_lib.GetVoltageInfo(_5vCurrentID).dwType == 0x80020000u)
+                if (_lib.GetVoltageInfo(_5vCurrentID).dwType == (uint)CgosLib.CGOS_VOLTAGE.CGOS_VCURRENT_DC)
                     break;
                 _5vCurrentID += 1;
             }
             
             // Same scale as the voltage: a raw 1500 gives 1.5.
-            var startTemperature3 = _lib.GetVoltage( _5vCurrentID).value / 1000.0 ;
-            _5vCurrent = new Amperage(startTemperature3, startTemperature3, startTemperature3);
+            var startCurrent = _lib.GetVoltage( _5vCurrentID).value / 1000.0 ;
+            _5vCurrent = new Amperage(startCurrent, startCurrent, startCurrent);
         }
 
         /// <summary>
@@ -82,21 +81,21 @@ namespace BrabeVel.Platform.Helpers.Congatec
         /// </summary>
         public void TestCgos()
         {
-            var re1 = _lib.GetTemperatureSensorCount();
-            Logger.Debug($"Number of temperature sensors: {re1}");
-            for (var i = 0; i < re1; i++)
+            var temperatureSensorCount = _lib.GetTemperatureSensorCount();
+            Logger.Debug($"Number of temperature sensors: {temperatureSensorCount}");
+            for (var i = 0; i < temperatureSensorCount; i++)
             {
-                var re2 = ((CgosLib.CGOS_TEMP)_lib.GetTemperatureInfo(i).dwType).ToString();
-                var re3 = _lib.GetTemperature(i);
-                Logger.Debug($"Temperature sensor {i}: Type: {re2}, Value: {re3.value}, Status: {re3.status}");
+                var type = ((CgosLib.CGOS_TEMP)_lib.GetTemperatureInfo(i).dwType).ToString();
+                var reading = _lib.GetTemperature(i);
+                Logger.Debug($"Temperature sensor {i}: Type: {type}, Value: {reading.value}, Status: {reading.status}");
             }
-            var re4 = _lib.GetVoltageSensorCount();
-            Logger.Debug($"Number of voltage sensors: {re4}");
-            for (var i = 0; i <  re4; i++)
+            var voltageSensorCount = _lib.GetVoltageSensorCount();
+            Logger.Debug($"Number of voltage sensors: {voltageSensorCount}");
+            for (var i = 0; i <  voltageSensorCount; i++)
             {
-                var re2 = ((CgosLib.CGOS_VOLTAGE)_lib.GetVoltageInfo(i).dwType).ToString();
-                var re3 = _lib.GetVoltage(i);
-                Logger.Debug($"Voltage sensor {i}: Type: {re2}, Value: {re3.value}, Status: {re3.status}");
+                var type = ((CgosLib.CGOS_VOLTAGE)_lib.GetVoltageInfo(i).dwType).ToString();
+                var reading = _lib.GetVoltage(i);
+                Logger.Debug($"Voltage sensor {i}: Type: {type}, Value: {reading.value}, Status: {reading.status}");
             }
         }
         
@@ -144,13 +143,13 @@ namespace BrabeVel.Platform.Helpers.Congatec
             get
             {
                 
-                // The variable holds the current reading; the same min/max rules apply.
-                double newVoltage = _lib.GetVoltage(_5vCurrentID).value / 1000.0 ;
+                // Same min/current/max rules as BoardTemperature.
+                double newCurrent = _lib.GetVoltage(_5vCurrentID).value / 1000.0 ;
                 _5vCurrent = new Amperage(   
-                    newVoltage < _5vCurrent.Min && newVoltage > 0 ? newVoltage :
-                        _5vCurrent.Min == 0 ? newVoltage : _5vCurrent.Min,
-                    newVoltage,
-                    newVoltage > _5vCurrent.Max ? newVoltage : _5vCurrent.Max
+                    newCurrent < _5vCurrent.Min && newCurrent > 0 ? newCurrent :
+                        _5vCurrent.Min == 0 ? newCurrent : _5vCurrent.Min,
+                    newCurrent,
+                    newCurrent > _5vCurrent.Max ? newCurrent : _5vCurrent.Max
                 );
                 
                 return _5vCurrent;
