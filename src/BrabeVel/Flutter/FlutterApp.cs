@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using NLog;
+using BrabeVel.Core;
 using BrabeVel.Types;
 
 namespace BrabeVel.Flutter;
@@ -84,7 +85,7 @@ public abstract class FlutterApp
             Environment =
             {
                 // regular things that are needed for unix <-> wayland I/P C
-                { "WAYLAND_DISPLAY", "/run/wayland-0" },
+                { "WAYLAND_DISPLAY", Constants.WaylandDisplay },
             
                 // flutter needs to be able to find its own files
                 { "LD_LIBRARY_PATH", BundleLocation+"/lib" },
@@ -95,8 +96,8 @@ public abstract class FlutterApp
                 { "SURFACE_ID", ((int)Location).ToString() },
                 { "METER_PADDING_LEFT", bounds.X.ToString() },
                 { "METER_PADDING_RIGHT", bounds.Y.ToString() },
-                { "METER_PADDING_BOTTOM", 15.ToString() },
-                { "METER_PADDING_TOP", 5.ToString() },
+                { "METER_PADDING_BOTTOM", Constants.MeterPaddingBottom.ToString() },
+                { "METER_PADDING_TOP", Constants.MeterPaddingTop.ToString() },
                 { "LOG_LEVEL", FlutterLogLevel.ToString() },
                 
                 // this is a bank switcher-specific environment parameter but it doesn't hurt for it to be passed around anyway
