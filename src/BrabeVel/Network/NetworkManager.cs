@@ -13,7 +13,7 @@ using BrabeVel.Network.Helpers;
 using BrabeVel.Types;
 using BrabeVel.Types.Platforms;
 using Logger = NLog.Logger;
-using BrabeVel;
+using BrabeVel.Core;
 
 namespace BrabeVel.Network
 {
@@ -116,14 +116,13 @@ namespace BrabeVel.Network
 
         private bool SetAddress(EngineLocation slot, bool restartOnly = false)
         {
-            var (ipV4, ipV6) = SurfaceAddress.GetIpAddressForSurface(_location);
-            // EngineA takes the first element of the returned pair, EngineB the second.
-            var address = slot == EngineLocation.EngineA ? ipV4 : ipV6;
+            var (engineAAddress, engineBAddress) = SurfaceAddress.GetIpAddressForSurface(_location);
+            var address = slot == EngineLocation.EngineA ? engineAAddress : engineBAddress;
             var device = slot == EngineLocation.EngineA
                 ? _platform.EngineAInterface
                 : _platform.EngineBInterface;
             // Both interfaces get the same fixed mask.
-            var subnet = "255.255.255.0";
+            var subnet = Constants.SubnetMask;
 
             // && stops at the first failing step. With restartOnly the adapter is only cycled, yet
             // the address is still recorded below.
@@ -164,7 +163,7 @@ namespace BrabeVel.Network
         /// </summary>
         public event EventHandler<FailedPingEventArgs>? FailedPing;
 
-        private void Watchdog(CancellationToken token, IReadOnlyCollection<IPAddress> devices, EngineLocation location)
+        private void Watchdog(CancellationToken token, IReadOnlyCollection<IPAddress> neighbourAddresses, EngineLocation location)
         {
             using var pinger = new Ping();
             var reachableAddresses = new List<IPAddress>();
@@ -173,8 +172,8 @@ namespace BrabeVel.Network
             {
                 // A roughly one-second cadence plus up to 100 ms per ping. The token is checked
                 // only at the top of the loop, so stopping can take over a second.
-                Thread.Sleep(1000);
-                var reply = pinger.Send(SurfaceAddress.GetIpAddressForEngine(location), 100);
+                Thread.Sleep(Constants.PingFrequencyMS);
+                var reply = pinger.Send(SurfaceAddress.GetIpAddressForEngine(location), Constants.PingTimeoutMS);
                 if (reply.Status != IPStatus.Success)
                 {
                     Logger.Info($"{location} failed to respond to ping, checking neighbouring worksurfaces...");
@@ -183,11 +182,11 @@ namespace BrabeVel.Network
                     {
                         // Neighbours are pinged one after another. For example, four unreachable
                         // neighbours add up to 400 ms to this round.
-                        reachableAddresses.AddRange(devices
+                        reachableAddresses.AddRange(neighbourAddresses
                             .Select(address => new
                             {
                                 address,
-                                result = pinger.Send(address, 100)
+                                result = pinger.Send(address, Constants.PingTimeoutMS)
                             })
                             .Where(b => b.result.Status == IPStatus.Success)
                             .Select(b => b.address)
@@ -198,7 +197,7 @@ namespace BrabeVel.Network
 
                     // Two or more neighbours answering means the network is up and only this
                     // engine is silent. Offline mode always takes this branch.
-                    if (reachableAddresses.Count >= 2 || _offline)
+                    if (reachableAddresses.Count >= Constants.PingMajorityThreshold || _offline)
                     {
                         failedPings = 0;
 
