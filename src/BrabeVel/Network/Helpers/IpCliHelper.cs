@@ -122,7 +122,7 @@ public class IpCliHelper : INetworkHelper
 
     public (IPAddress ip, string subnet)[] GetIpAddresses(string adapterName)
     {
-        return GetIpAddressesAndMasks(adapterName).Select<(IPAddress, int), (IPAddress, string)>((tuple) => (tuple.Item1, ConvertCidrToSubnet(tuple.Item2))).ToArray();
+        return GetIpAddressesAndMasks(adapterName).Select(tuple => (tuple.ip, ConvertCidrToSubnet(tuple.netmask))).ToArray();
     }
 
     private static IEnumerable<(IPAddress ip, int netmask)> GetIpAddressesAndMasks(string adapterName)
@@ -137,11 +137,11 @@ public class IpCliHelper : INetworkHelper
 
         if (process is null) return Array.Empty<(IPAddress ip, int netmask)>();
 
-        var error = process.StandardOutput.ReadToEnd();
+        var output = process.StandardOutput.ReadToEnd();
 
-        Logger.Debug("IP addresses for " + adapterName + ":\n" + error);
+        Logger.Debug("IP addresses for " + adapterName + ":\n" + output);
 
-        var matches = IPAddressRegex.Matches(error);
+        var matches = IPAddressRegex.Matches(output);
 
         var addresses = new List<(IPAddress ip, int netmask)>();
 
@@ -196,8 +196,8 @@ public class IpCliHelper : INetworkHelper
 
     public IPAddress? GetFirstIpAddress(string adapterName)
     {
-        var adapter = GetIpAddressesAndMasks(adapterName).ToArray();
-        return adapter.Length > 0 ? adapter.First().ip : null;
+        var addresses = GetIpAddressesAndMasks(adapterName).ToArray();
+        return addresses.Length > 0 ? addresses.First().ip : null;
     }
 
     private static bool SetNetworkAdapterState(string adapterName, string state)
@@ -219,7 +219,7 @@ public class IpCliHelper : INetworkHelper
 
     public bool EnableNetworkAdapter(string adapterName)
     {
-        Logger.Info($"Enabling network interface " + adapterName);
+        Logger.Info("Enabling network interface " + adapterName);
         
         return SetNetworkAdapterState(adapterName, "up");
     }
@@ -251,11 +251,11 @@ public class IpCliHelper : INetworkHelper
 
         process.WaitForExit();
 
-        var matches = AdapterStateRegex.Match(output);
+        var match = AdapterStateRegex.Match(output);
 
-        if (matches.Success && matches.Groups.Count >= 1)
+        if (match.Success && match.Groups.Count >= 1)
         {
-            return matches.Groups[1].Value;
+            return match.Groups[1].Value;
         }
 
         return "UNKNOWN";
@@ -286,13 +286,13 @@ public class IpCliHelper : INetworkHelper
 
         process.WaitForExit();
 
-        var matches = AdapterLinkSpeedRegex.Match(output);
+        var match = AdapterLinkSpeedRegex.Match(output);
 
-        if (matches.Success)
+        if (match.Success)
         {
-            if (matches.Groups[1].Value != adapterName) return 0;
+            if (match.Groups[1].Value != adapterName) return 0;
             
-            return int.Parse(matches.Groups[2].Value);
+            return int.Parse(match.Groups[2].Value);
         }
 
         return 0;
