@@ -3,7 +3,7 @@ using BrabeVel.Types;
 
 namespace BrabeVel.Platform;
 
-// Souce Generator will generate serialization code as if this is a concrete class that implements ISystemStatus
+// Source Generator will generate serialization code as if this is a concrete class that implements ISystemStatus
 [JsonSerializable(typeof(ISystemStatus),
     GenerationMode = JsonSourceGenerationMode.Serialization)]
 

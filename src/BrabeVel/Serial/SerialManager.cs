@@ -60,7 +60,7 @@ public class SerialManager
     /// <summary>
     /// Attempts to retrieve the Surface ID from the arduino. If we can't get the ID, attempt to use the fallback ID
     /// </summary>
-    /// <returns>Surface ID from the CarManager</returns>
+    /// <returns>Surface ID from the surface board</returns>
     public SurfaceLocation GetSurfaceLocation()
     {
         // if we can't continue (either no serial port working or the trying ID doesn't exist), DIE

@@ -60,7 +60,7 @@ public class RemoteTCPClient
 
                 var expectedMessageLength = BitConverter.ToInt32(lengthBuffer);
 
-                if (expectedMessageLength < 8) // Payload is a minimum of 8 bytes: <int>Length <blob>Data <int>CRC
+                if (expectedMessageLength < 8) // Payload is a minimum of 8 bytes: <int>Length <blob>Data <int>Checksum
                 {
                     continue;
                 }
@@ -88,12 +88,12 @@ public class RemoteTCPClient
                     offset += bytes;
                 }
 
-                var frameCrc = BitConverter.ToInt32(messageBuffer, offset - 4);
-                var calculatedCrc = messageBuffer[..^4].Aggregate(0, (current, b) => current + b);
+                var frameChecksum = BitConverter.ToInt32(messageBuffer, offset - 4);
+                var calculatedChecksum = messageBuffer[..^4].Aggregate(0, (current, b) => current + b);
                 
-                if (frameCrc != calculatedCrc)
+                if (frameChecksum != calculatedChecksum)
                 {
-                    Logger.Error($"Client {EndPoint} checksum error! Expected {frameCrc} but calculated {calculatedCrc}");
+                    Logger.Error($"Client {EndPoint} checksum error! Expected {frameChecksum} but calculated {calculatedChecksum}");
                     continue;
                 }
 

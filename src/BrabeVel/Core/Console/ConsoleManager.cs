@@ -85,7 +85,7 @@ public partial class ConsoleManager : IConsoleState {
         builder.AppendLine($"and launch args {MeterBridgeStatusStartInfo.Arguments}");
 
         Logger.Debug(builder);
-        Logger.Debug($"callenor_status_ui args: " + MeterBridgeStatusStartInfo.Arguments);
+        Logger.Debug("callenor_status_ui args: " + MeterBridgeStatusStartInfo.Arguments);
 
         // EnableRaisingEvents must be set or Exited never fires.
         _meterBridgeStatusApp.EnableRaisingEvents = true;
