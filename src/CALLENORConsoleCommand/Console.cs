@@ -13,7 +13,7 @@ namespace CALLENORConsoleCommand
         /// This produces "Vi4000, Vi1000, ..." in declaration order. It is used in help and error
         /// text, so a new enum member shows up there automatically.
         /// </summary>
-        static readonly string SupportedModelStringList = string.Join(", ", Enum.GetValues(typeof(SupportedModel)).Cast<SupportedModel>());
+        static readonly string SupportedModelStringList = string.Join(", ", Enum.GetValues<SupportedModel>());
     }
 }
 

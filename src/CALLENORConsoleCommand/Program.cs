@@ -59,8 +59,7 @@ namespace CALLENORConsoleCommand {
         {
             try
             {
-                var res = new Console(model);
-                PipeService.SendMessageReadResponse(res.SerializeToString());
+                PipeService.SendMessageReadResponse(new Console(model).SerializeToString());
             }
             catch (Exception e)
             {
